@@ -40,11 +40,7 @@ public class GameObject {
 	public Transform transform = new Transform();
 	public Renderer renderer = new Renderer();
 	private List<MonoBehaviour> components = new();
-	public T AddComponent<T>() where T : MonoBehaviour, new() {
-		T component = new T { gameObject = this };
-		components.Add(component);
-		return component;
-	}
+	public void AddComponent<T>() where T : MonoBehaviour, new() => components.Add(new T { gameObject = this });
 	public T GetComponent<T>() where T : MonoBehaviour => (T)components.Find(component => component is T);
 	public void SendMessage(string methodName) {
 		foreach (MonoBehaviour component in components) {
