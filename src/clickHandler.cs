@@ -11,8 +11,7 @@ public class clickHandler : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if (Input.GetMouseButtonDown (0)) {
-			Vector3 mousePos = Input.mousePosition;
-			mousePos = Camera.mainCamera.ScreenToWorldPoint(Input.mousePosition);
+			Vector3 mousePos = Camera.mainCamera.ScreenToWorldPoint(Input.mousePosition);
 			// Replaces the depth from the screen conversion with a fixed z of 1.
 			mousePos.Set(mousePos.x,mousePos.y,1f);
 			// Only clicks below world y -20 move the player.
